@@ -37,7 +37,7 @@ namespace edu.calnelix.nlp.stats
 			[LineNumberTable(2824), MethodImpl(MethodImplOptions.NoInlining), ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			public override object get(object key)
 			{
-				return get(key);
+				return java.lang.Double.valueOf(amb.getCount(key));
 			}
 		}
 
