@@ -52,13 +52,13 @@ namespace edu.calnelix.nlp.stats
 
 		private static int afk(Counter counter, System.IComparable o1, System.IComparable o2)
 		{
-			int result = java.lang.Double.compare(counter.getCount(o1), counter.getCount(o2));
+			int result = afj(counter, o1, o2);
 			return result != 0 ? result : NATURAL_COMPARATOR.compare(o1, o2);
 		}
 
 		private static int afl(Counter counter, object o1, object o2)
 		{
-			return java.lang.Double.compare(counter.getCount(o2), counter.getCount(o1));
+			return afj(counter, o2, o1);
 		}
 
 		private static int afm(bool ascending, bool useMagnitude, Counter counter, object o1, object o2)
