@@ -160,51 +160,51 @@ namespace edu.calnelix.nlp.stats
 			public new java.util.Comparator thenComparing(java.util.Comparator other)
 			{
 				// Uses this comparator first and other only for ties.
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, other);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, other);
 			}
 
 			[SpecialName]
 			public new bool equals(object obj)
 			{
 				// Comparator.equals uses the object's own equals on this instance.
-				return instancehelper_equals((object)this, obj);
+				return instancehelper_equals(this, obj);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator reversed()
 			{
 				// Reverses the sign of every compare, so ties stay ties.
-				return java.util.Comparator.__n0fc25931f46fc65a052dbe47((java.util.Comparator)this);
+				return java.util.Comparator.__n0fc25931f46fc65a052dbe47(this);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparing(java.util.function.Function keyExtractor, java.util.Comparator keyComparator)
 			{
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, keyExtractor, keyComparator);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, keyExtractor, keyComparator);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparing(java.util.function.Function keyExtractor)
 			{
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingInt(java.util.function.ToIntFunction keyExtractor)
 			{
-				return java.util.Comparator.__nb04b953c84fde04b7646fdaf((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__nb04b953c84fde04b7646fdaf(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingLong(java.util.function.ToLongFunction keyExtractor)
 			{
-				return java.util.Comparator.__na9863834c1fecd6e3862a9ac((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__na9863834c1fecd6e3862a9ac(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingDouble(java.util.function.ToDoubleFunction keyExtractor)
 			{
-				return java.util.Comparator.__nf585929e0bbd59de4c59f838((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__nf585929e0bbd59de4c59f838(this, keyExtractor);
 			}
 
 			private readonly Counter counter;
@@ -233,49 +233,49 @@ namespace edu.calnelix.nlp.stats
 			public new java.util.Comparator thenComparing(java.util.Comparator other)
 			{
 				// Uses this comparator first and other only for ties.
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, other);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, other);
 			}
 
 			[SpecialName]
 			public new bool equals(object obj)
 			{
-				return instancehelper_equals((object)this, obj);
+				return instancehelper_equals(this, obj);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator reversed()
 			{
-				return java.util.Comparator.__n0fc25931f46fc65a052dbe47((java.util.Comparator)this);
+				return java.util.Comparator.__n0fc25931f46fc65a052dbe47(this);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparing(java.util.function.Function keyExtractor, java.util.Comparator keyComparator)
 			{
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, keyExtractor, keyComparator);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, keyExtractor, keyComparator);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparing(java.util.function.Function keyExtractor)
 			{
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingInt(java.util.function.ToIntFunction keyExtractor)
 			{
-				return java.util.Comparator.__nb04b953c84fde04b7646fdaf((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__nb04b953c84fde04b7646fdaf(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingLong(java.util.function.ToLongFunction keyExtractor)
 			{
-				return java.util.Comparator.__na9863834c1fecd6e3862a9ac((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__na9863834c1fecd6e3862a9ac(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingDouble(java.util.function.ToDoubleFunction keyExtractor)
 			{
-				return java.util.Comparator.__nf585929e0bbd59de4c59f838((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__nf585929e0bbd59de4c59f838(this, keyExtractor);
 			}
 
 			private readonly Counter counter;
@@ -302,49 +302,49 @@ namespace edu.calnelix.nlp.stats
 			public new java.util.Comparator thenComparing(java.util.Comparator other)
 			{
 				// Uses this comparator first and other only for ties.
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, other);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, other);
 			}
 
 			[SpecialName]
 			public new bool equals(object obj)
 			{
-				return instancehelper_equals((object)this, obj);
+				return instancehelper_equals(this, obj);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator reversed()
 			{
-				return java.util.Comparator.__n0fc25931f46fc65a052dbe47((java.util.Comparator)this);
+				return java.util.Comparator.__n0fc25931f46fc65a052dbe47(this);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparing(java.util.function.Function keyExtractor, java.util.Comparator keyComparator)
 			{
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, keyExtractor, keyComparator);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, keyExtractor, keyComparator);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparing(java.util.function.Function keyExtractor)
 			{
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingInt(java.util.function.ToIntFunction keyExtractor)
 			{
-				return java.util.Comparator.__nb04b953c84fde04b7646fdaf((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__nb04b953c84fde04b7646fdaf(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingLong(java.util.function.ToLongFunction keyExtractor)
 			{
-				return java.util.Comparator.__na9863834c1fecd6e3862a9ac((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__na9863834c1fecd6e3862a9ac(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingDouble(java.util.function.ToDoubleFunction keyExtractor)
 			{
-				return java.util.Comparator.__nf585929e0bbd59de4c59f838((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__nf585929e0bbd59de4c59f838(this, keyExtractor);
 			}
 
 			private readonly Counter counter;
@@ -375,49 +375,49 @@ namespace edu.calnelix.nlp.stats
 			public new java.util.Comparator thenComparing(java.util.Comparator other)
 			{
 				// Uses this comparator first and other only for ties.
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, other);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, other);
 			}
 
 			[SpecialName]
 			public new bool equals(object obj)
 			{
-				return instancehelper_equals((object)this, obj);
+				return instancehelper_equals(this, obj);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator reversed()
 			{
-				return java.util.Comparator.__n0fc25931f46fc65a052dbe47((java.util.Comparator)this);
+				return java.util.Comparator.__n0fc25931f46fc65a052dbe47(this);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparing(java.util.function.Function keyExtractor, java.util.Comparator keyComparator)
 			{
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, keyExtractor, keyComparator);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, keyExtractor, keyComparator);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparing(java.util.function.Function keyExtractor)
 			{
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingInt(java.util.function.ToIntFunction keyExtractor)
 			{
-				return java.util.Comparator.__nb04b953c84fde04b7646fdaf((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__nb04b953c84fde04b7646fdaf(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingLong(java.util.function.ToLongFunction keyExtractor)
 			{
-				return java.util.Comparator.__na9863834c1fecd6e3862a9ac((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__na9863834c1fecd6e3862a9ac(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingDouble(java.util.function.ToDoubleFunction keyExtractor)
 			{
-				return java.util.Comparator.__nf585929e0bbd59de4c59f838((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__nf585929e0bbd59de4c59f838(this, keyExtractor);
 			}
 
 			private readonly bool firstFlag;
@@ -446,49 +446,49 @@ namespace edu.calnelix.nlp.stats
 			public new java.util.Comparator thenComparing(java.util.Comparator other)
 			{
 				// Uses this comparator first and other only for ties.
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, other);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, other);
 			}
 
 			[SpecialName]
 			public new bool equals(object obj)
 			{
-				return instancehelper_equals((object)this, obj);
+				return instancehelper_equals(this, obj);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator reversed()
 			{
-				return java.util.Comparator.__n0fc25931f46fc65a052dbe47((java.util.Comparator)this);
+				return java.util.Comparator.__n0fc25931f46fc65a052dbe47(this);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparing(java.util.function.Function keyExtractor, java.util.Comparator keyComparator)
 			{
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, keyExtractor, keyComparator);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, keyExtractor, keyComparator);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparing(java.util.function.Function keyExtractor)
 			{
-				return java.util.Comparator.__n992a14a2cb15bee3f22bad92((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingInt(java.util.function.ToIntFunction keyExtractor)
 			{
-				return java.util.Comparator.__nb04b953c84fde04b7646fdaf((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__nb04b953c84fde04b7646fdaf(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingLong(java.util.function.ToLongFunction keyExtractor)
 			{
-				return java.util.Comparator.__na9863834c1fecd6e3862a9ac((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__na9863834c1fecd6e3862a9ac(this, keyExtractor);
 			}
 
 			[SpecialName]
 			public new java.util.Comparator thenComparingDouble(java.util.function.ToDoubleFunction keyExtractor)
 			{
-				return java.util.Comparator.__nf585929e0bbd59de4c59f838((java.util.Comparator)this, keyExtractor);
+				return java.util.Comparator.__nf585929e0bbd59de4c59f838(this, keyExtractor);
 			}
 		}
 
